@@ -1,0 +1,5 @@
+namespace dblib {
+    public class cSYS_PROCDAT {
+        public string PROC_TEXT = "";
+    }
+}
