@@ -1,4 +1,4 @@
-<%@ Page Language="C#" Inherits="Sample2" %>
+<%@ Page Inherits="Sample2" %>
 <%@ Register Assembly="App" Namespace="DevExpress.Web.ASPxRoundPanel" TagPrefix="dx" %>
 <%@ Register Assembly="App" Namespace="DevExpress.Web.ASPxTabControl" TagPrefix="dx" %>
 <form runat="server">
