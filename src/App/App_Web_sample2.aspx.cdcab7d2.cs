@@ -44,12 +44,10 @@ public class Sample2 : System.Web.UI.Page, System.Web.SessionState.IRequiresSess
                     found = startingControl.Controls[i] as T;
                     if (String.Compare(id, found.ID, true) == 0)
                         break;
-                    found = default(T);
-                } else {
-                    found = FindControl<T>(activeControl, id);
-                    if (found != null)
-                        break;
                 }
+                found = FindControl<T>(activeControl, id);
+                if (found != null)
+                    break;
             }
         }
 
