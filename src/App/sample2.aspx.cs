@@ -60,12 +60,12 @@ public class Sample2 : System.Web.UI.Page, System.Web.SessionState.IRequiresSess
     #endregion
 
     #region Variables
-    private int COSNT_FAILURE = 1;
-    private int COSNT_SUCCEED = 0;
+    private int CONST_FAILURE = 1;
+    private int CONST_SUCCEED = 0;
 
-    private string COSNT_L1 = "1";
-    private string COSNT_L2 = "2";
-    private string COSNT_L3 = "3";
+    private string CONST_L1 = "1";
+    private string CONST_L2 = "2";
+    private string CONST_L3 = "3";
     #endregion
 
 
